@@ -1,0 +1,838 @@
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.Security.Permissions;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.DataAccess.Kernel;
+using Array = System.Array;
+using Debug = System.Diagnostics.Debug;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application
+{
+    using global::Dynamics.AX.Application;
+    
+    [System.Serializable]
+    [DebuggerTypeProxy(typeof (PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigDebuggerProxy))]
+    public class PF_RenraroAddInControlConfig : Common
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_PF_RenraroAddInControlConfigId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_ReferenceTableId_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_ReferenceFieldId_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_BaseUrl_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_FromFeature_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_KeyFeature_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_PaneWidth_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_CustomHeight_ID;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_RefTableIdx_Idx_ID;
+        
+        #region CoC chain helper class
+        public class PF_RenraroAddInControlConfigCoCHelper
+        {
+            #region CoC tableName list and types
+            public static List<PF_RenraroAddInControlConfig.d> tableNameList = new List<PF_RenraroAddInControlConfig.d>(4);
+            public static List<System.Type> tableNameTypeList = new List<System.Type>(4);
+            #endregion
+            
+            #region CoC fieldName list and types
+            public static List<PF_RenraroAddInControlConfig.e> fieldNameList = new List<PF_RenraroAddInControlConfig.e>(4);
+            public static List<System.Type> fieldNameTypeList = new List<System.Type>(4);
+            #endregion
+            
+            #region CoC find list and types
+            public static List<PF_RenraroAddInControlConfig.f> findList = new List<PF_RenraroAddInControlConfig.f>(4);
+            #endregion
+
+            #region CoC Statement for tableName
+            [System.Diagnostics.DebuggerHidden]
+            public static string cp(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
+            {
+                Stack<int> chainCallTrackingStack = instance.getChainStack(@"tableName");
+                Stack<int> callStack = chainCallTrackingStack;
+                int chainIndex = 0;
+                if (chainCallTrackingStack != null && tableNameList != null && callStack.Count != 0)
+                {
+                    chainIndex = callStack.Peek();
+                    if (chainIndex < tableNameList.Count)
+                    {
+                        // Look for the base class matching the current type in the list of hooked base classes
+                        while (chainIndex < tableNameTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(tableNameTypeList[chainIndex]) || instance.GetType().IsSubclassOf(tableNameTypeList[chainIndex]))
+                            {
+                                // Found a matching base class, break out of the loop
+                                break;
+                            }
+                            chainIndex++;
+                        }
+                        if (chainIndex >= tableNameList.Count)
+                        {
+                            // We didn't find a hooked base class matching the current instance type, so we skip calling chain... and jump to the last delegate set (i.e. the original implementation)
+                            callStack.Pop();
+                            callStack.Push(chainIndex);
+                        }
+                        else
+                        {
+                            PF_RenraroAddInControlConfig.d chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameList[chainIndex];
+                            PF_RenraroAddInControlConfig instanceArg0 = instance;
+                            bool arg00 = arg0;
+                            string arg01 = arg1;
+                            var chainStackToUse = callStack;
+                            chainStackToUse.Pop();
+                            chainStackToUse.Push(chainIndex + 1);
+                            return chainDelegateToCall(instanceArg0, arg00, arg01);
+                        }
+                    }
+                }
+                return instance.aq(arg0, arg1, _optional, _optionalFieldIsDefault);
+            }
+            #endregion
+
+            #region CoC Statement for fieldName
+            [System.Diagnostics.DebuggerHidden]
+            public static string cq(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
+            {
+                Stack<int> chainCallTrackingStack = instance.getChainStack(@"fieldName");
+                Stack<int> callStack = chainCallTrackingStack;
+                int chainIndex = 0;
+                if (chainCallTrackingStack != null && fieldNameList != null && callStack.Count != 0)
+                {
+                    chainIndex = callStack.Peek();
+                    if (chainIndex < fieldNameList.Count)
+                    {
+                        // Look for the base class matching the current type in the list of hooked base classes
+                        while (chainIndex < fieldNameTypeList.Count)
+                        {
+                            if (instance.GetType().Equals(fieldNameTypeList[chainIndex]) || instance.GetType().IsSubclassOf(fieldNameTypeList[chainIndex]))
+                            {
+                                // Found a matching base class, break out of the loop
+                                break;
+                            }
+                            chainIndex++;
+                        }
+                        if (chainIndex >= fieldNameList.Count)
+                        {
+                            // We didn't find a hooked base class matching the current instance type, so we skip calling chain... and jump to the last delegate set (i.e. the original implementation)
+                            callStack.Pop();
+                            callStack.Push(chainIndex);
+                        }
+                        else
+                        {
+                            PF_RenraroAddInControlConfig.e chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameList[chainIndex];
+                            PF_RenraroAddInControlConfig instanceArg0 = instance;
+                            bool arg00 = arg0;
+                            string arg01 = arg1;
+                            var chainStackToUse = callStack;
+                            chainStackToUse.Pop();
+                            chainStackToUse.Push(chainIndex + 1);
+                            return chainDelegateToCall(instanceArg0, arg00, arg01);
+                        }
+                    }
+                }
+                return instance.ar(arg0, arg1, _optional, _optionalFieldIsDefault);
+            }
+            #endregion
+
+            #region CoC Statement for find
+            [System.Diagnostics.DebuggerHidden]
+            public static PF_RenraroAddInControlConfig cr(PF_RenraroAddInControlConfig instance, int arg0, bool arg1, bool _optional)
+            {
+                Stack<int> chainCallTrackingStack = PF_RenraroAddInControlConfig.aw();
+                Stack<int> callStack = chainCallTrackingStack;
+                int chainIndex = 0;
+                if (chainCallTrackingStack != null && findList != null && callStack.Count != 0)
+                {
+                    chainIndex = callStack.Peek();
+                    if (chainIndex < findList.Count)
+                    {
+                        PF_RenraroAddInControlConfig.f chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findList[chainIndex];
+                        int arg00 = arg0;
+                        bool arg01 = arg1;
+                        var chainStackToUse = callStack;
+                        chainStackToUse.Pop();
+                        chainStackToUse.Push(chainIndex + 1);
+                        return chainDelegateToCall(arg00, arg01);
+                    }
+                }
+                return PF_RenraroAddInControlConfig.at(arg0, arg1, _optional);
+            }
+            #endregion
+        }
+        #endregion
+        
+        public PF_RenraroAddInControlConfig() : base(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId)
+        {
+            #region CoC constructor calls
+            #endregion
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static PF_RenraroAddInControlConfig()
+        {
+            try
+            {
+                __k_PF_RenraroAddInControlConfigId = PredefinedFunctions.Tablename2id("PF_RenraroAddInControlConfig");
+                ReflectionCallHelper.InitializeXppType("PF_RenraroAddInControlConfig");
+                __k_ReferenceTableId_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceTableId");
+                __k_ReferenceFieldId_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceFieldId");
+                __k_BaseUrl_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"BaseUrl");
+                __k_FromFeature_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"FromFeature");
+                __k_KeyFeature_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"KeyFeature");
+                __k_PaneWidth_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"PaneWidth");
+                __k_CustomHeight_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"CustomHeight");
+                __k_RefTableIdx_Idx_ID = PredefinedFunctions.Indexname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"RefTableIdx");
+            }
+            catch (System.Exception systemException)
+            {
+                throw new System.ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", systemException);
+            }
+        }
+
+        public PF_RenraroAddInControlConfig(int _tableId) : base(_tableId)
+        {
+            #region CoC constructor calls
+            #endregion
+        }
+
+        public PF_RenraroAddInControlConfig(ICursor cur) : base(cur)
+        {
+        }
+        
+        public override Common makeRecord()
+        {
+            var record = new PF_RenraroAddInControlConfig();
+            #region CoC baseclass implements makeRecord
+            #endregion
+            return record;
+        }
+            
+        public int ReferenceTableId
+        {
+            get
+            {
+                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
+            }
+            set
+            {
+                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
+            }
+        }
+
+        public int ReferenceFieldId
+        {
+            get
+            {
+                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
+            }
+            set
+            {
+                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
+            }
+        }
+
+        public string BaseUrl
+        {
+            get
+            {
+                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
+            }
+            set
+            {
+                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
+            }
+        }
+
+        public string FromFeature
+        {
+            get
+            {
+                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_FromFeature_ID);
+            }
+            set
+            {
+                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_FromFeature_ID);
+            }
+        }
+
+        public string KeyFeature
+        {
+            get
+            {
+                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
+            }
+            set
+            {
+                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
+            }
+        }
+
+        public int PaneWidth
+        {
+            get
+            {
+                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
+            }
+            set
+            {
+                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
+            }
+        }
+
+        public int CustomHeight
+        {
+            get
+            {
+                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
+            }
+            set
+            {
+                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
+            }
+        }
+        public override int __tablehandle()
+        {
+            return PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId;
+        }
+
+        public PF_RenraroAddInControlConfig orig()
+        {
+            var v = base.orig();
+            PF_RenraroAddInControlConfig r;
+            if(v.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                r = (PF_RenraroAddInControlConfig)v.GetMapTable();
+            }
+            else
+            {
+                r = new PF_RenraroAddInControlConfig();
+                #region CoC Null Cursor setting
+                #endregion
+                r.SetNullCursor();
+            }
+            return r;
+        }
+
+        public PF_RenraroAddInControlConfig data()
+        {
+            var v = base.data();
+            PF_RenraroAddInControlConfig r;
+            if(v.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                r = (PF_RenraroAddInControlConfig)v.GetMapTable();
+            }
+            else
+            {
+                r = new PF_RenraroAddInControlConfig();
+                #region CoC Null Cursor setting
+                #endregion
+                r.SetNullCursor();
+            }
+            return r;
+        }
+        
+        public PF_RenraroAddInControlConfig data(Common _buf)
+        {
+            var v = base.data(_buf);
+            PF_RenraroAddInControlConfig r;
+            if(v.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+            {
+                r = (PF_RenraroAddInControlConfig)v.GetMapTable();
+            }
+            else
+            {
+                r = new PF_RenraroAddInControlConfig();
+                #region CoC Null Cursor setting
+                #endregion
+                r.SetNullCursor();
+            }
+            return r;
+        }
+
+        private Stack<int> getChainStack(string methodName)
+        {
+            if (chainCallTrackingStacks == null)
+            {
+                chainCallTrackingStacks = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> stk;
+            if (chainCallTrackingStacks.TryGetValue(methodName, out stk))
+            {
+                return stk;
+            }
+            stk = new Stack<int>();
+            chainCallTrackingStacks.Add(methodName, stk);
+            return stk;
+        }
+        private void removeChainStack(string methodName)
+        {
+            chainCallTrackingStacks.Remove(methodName);
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        public override string tableName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        {
+            if (_optional)
+            {
+                set = false;
+            }
+            if(_optionalFieldIsDefault)
+            {
+                name = "";
+            }
+            #region CoC body for class tableName
+            if (PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameList.Count > 0)
+            {
+                
+                System.Collections.Generic.Stack<int> chainCallTrackingStack = null;
+                try
+                {
+                    chainCallTrackingStack = this.getChainStack("tableName");
+                    chainCallTrackingStack.Push(0);
+                    
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cp(this, set, name, _optional, _optionalFieldIsDefault);
+                    
+                }
+                finally
+                {
+                    chainCallTrackingStack.Pop();
+                    if (chainCallTrackingStack.Count <= 0)
+                    {
+                        this.removeChainStack("tableName");
+                    }
+                }
+            }
+            else
+            {
+                return this.aq(set, name, _optional, _optionalFieldIsDefault);
+            }
+            #endregion
+        }
+        
+        
+        public string aq(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        {
+            
+            
+            XppPrePostArgs xppArgs = default(XppPrePostArgs);
+            bool mtrcPublisherScopeActive = false;
+            string retVal;
+            
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::tableName", 12);
+                mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.tableName", 116, @"Renraro");
+                if (PF_RenraroAddInControlConfig.aj != null || PF_RenraroAddInControlConfig.ak != null)
+                {
+                    xppArgs = new XppPrePostArgs(this);
+                    if (PF_RenraroAddInControlConfig.aj != null)
+                    {
+                        xppArgs.addArg("set", set);
+                        xppArgs.addArg("name", EdtHelper.GetEdtStringTruncated(name, @"TableName"));
+                        PF_RenraroAddInControlConfig.aj(xppArgs);
+                        set = CastHelper.ToBoolean(xppArgs.getArg("set"));
+                        name = CastHelper.ObjectToString(xppArgs.getArg("name"));
+                    }
+                }
+                name = EdtHelper.GetEdtStringTruncated(name, @"TableName");
+                if (set)
+                {
+                    this.ReferenceTableId = PredefinedFunctions.Tablename2id(name);
+                }
+                retVal = PredefinedFunctions.Tableid2name((int) this.ReferenceTableId);
+                if (PF_RenraroAddInControlConfig.ak != null)
+                {
+                    xppArgs.setArg("set", set);
+                    xppArgs.setArg("name", name);
+                    xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppArgs.setReturnValue(retVal);
+                    PF_RenraroAddInControlConfig.ak(xppArgs);
+                    retVal = CastHelper.ObjectToString(xppArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::tableName", 12);
+                if (mtrcPublisherScopeActive)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:PF_RenraroAddInControlConfig.tableName", 116, @"Renraro");
+                }
+            }
+            return retVal;
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        public override string fieldName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        {
+            if (_optional)
+            {
+                set = false;
+            }
+            if(_optionalFieldIsDefault)
+            {
+                name = "";
+            }
+            #region CoC body for class fieldName
+            if (PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameList.Count > 0)
+            {
+                
+                System.Collections.Generic.Stack<int> chainCallTrackingStack = null;
+                try
+                {
+                    chainCallTrackingStack = this.getChainStack("fieldName");
+                    chainCallTrackingStack.Push(0);
+                    
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cq(this, set, name, _optional, _optionalFieldIsDefault);
+                    
+                }
+                finally
+                {
+                    chainCallTrackingStack.Pop();
+                    if (chainCallTrackingStack.Count <= 0)
+                    {
+                        this.removeChainStack("fieldName");
+                    }
+                }
+            }
+            else
+            {
+                return this.ar(set, name, _optional, _optionalFieldIsDefault);
+            }
+            #endregion
+        }
+        
+        
+        public string ar(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        {
+            
+            
+            XppPrePostArgs xppArgs = default(XppPrePostArgs);
+            bool mtrcPublisherScopeActive = false;
+            string retVal;
+            
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::fieldName", 22);
+                mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.fieldName", 116, @"Renraro");
+                if (PF_RenraroAddInControlConfig.al != null || PF_RenraroAddInControlConfig.am != null)
+                {
+                    xppArgs = new XppPrePostArgs(this);
+                    if (PF_RenraroAddInControlConfig.al != null)
+                    {
+                        xppArgs.addArg("set", set);
+                        xppArgs.addArg("name", EdtHelper.GetEdtStringTruncated(name, @"FieldName"));
+                        PF_RenraroAddInControlConfig.al(xppArgs);
+                        set = CastHelper.ToBoolean(xppArgs.getArg("set"));
+                        name = CastHelper.ObjectToString(xppArgs.getArg("name"));
+                    }
+                }
+                name = EdtHelper.GetEdtStringTruncated(name, @"FieldName");
+                if (set)
+                {
+                    this.ReferenceFieldId = PredefinedFunctions.Fieldname2id((int) this.ReferenceTableId, name);
+                }
+                retVal = PredefinedFunctions.Fieldid2name((int) this.ReferenceTableId, (int) this.ReferenceFieldId, 0);
+                if (PF_RenraroAddInControlConfig.am != null)
+                {
+                    xppArgs.setArg("set", set);
+                    xppArgs.setArg("name", name);
+                    xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppArgs.setReturnValue(retVal);
+                    PF_RenraroAddInControlConfig.am(xppArgs);
+                    retVal = CastHelper.ObjectToString(xppArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::fieldName", 22);
+                if (mtrcPublisherScopeActive)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:PF_RenraroAddInControlConfig.fieldName", 116, @"Renraro");
+                }
+            }
+            return retVal;
+        }
+        
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethod]
+        [DebuggerHidden]
+        public static PF_RenraroAddInControlConfig find(int _tableId, bool _forupdate, bool _optional = true)
+        {
+            if (_optional)
+            {
+                _forupdate = false;
+            }
+            #region CoC body for class find
+            if (PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findList.Count > 0)
+            {
+                
+                try
+                {
+                    if (PF_RenraroAddInControlConfig.aw() == null)
+                    {
+                        PF_RenraroAddInControlConfig.ax(new System.Collections.Generic.Stack<int>());
+                    }
+                    PF_RenraroAddInControlConfig.aw().Push(0);
+                    
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cr(null, _tableId, _forupdate, _optional);
+                    
+                }
+                finally
+                {
+                    PF_RenraroAddInControlConfig.aw().Pop();
+                    if (PF_RenraroAddInControlConfig.aw().Count <= 0)
+                    {
+                        PF_RenraroAddInControlConfig.ax(null);
+                    }
+                }
+            }
+            else
+            {
+                return PF_RenraroAddInControlConfig.at(_tableId, _forupdate, _optional);
+            }
+            #endregion
+        }
+
+        [DebuggerHidden]
+        public static PF_RenraroAddInControlConfig find(int _tableId)
+        {
+            return PF_RenraroAddInControlConfig.find(_tableId, false, true);
+        }
+
+        [DebuggerHidden]
+        public static PF_RenraroAddInControlConfig find(int _tableId, bool _forupdate)
+        {
+            return PF_RenraroAddInControlConfig.find(_tableId, _forupdate, false);
+        }
+        
+        
+        public static PF_RenraroAddInControlConfig at(int _tableId, bool _forupdate, bool _optional = true)
+        {
+            
+            XppPrePostArgs xppArgs = default(XppPrePostArgs);
+            bool mtrcPublisherScopeActive = false;
+            PF_RenraroAddInControlConfig retVal;
+            
+            try
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::find", 37);
+                mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.find", 116, @"Renraro");
+                if (PF_RenraroAddInControlConfig.an != null || PF_RenraroAddInControlConfig.ao != null)
+                {
+                    xppArgs = new XppPrePostArgs(null);
+                    if (PF_RenraroAddInControlConfig.an != null)
+                    {
+                        xppArgs.addArg("_tableId", _tableId);
+                        xppArgs.addArg("_forupdate", _forupdate);
+                        PF_RenraroAddInControlConfig.an(xppArgs);
+                        _tableId = CastHelper.ObjectToInt(xppArgs.getArg("_tableId"));
+                        _forupdate = CastHelper.ToBoolean(xppArgs.getArg("_forupdate"));
+                    }
+                }
+                PF_RenraroAddInControlConfig renraroAddInControlConfig = (PF_RenraroAddInControlConfig) new PF_RenraroAddInControlConfig();
+                if (TrueFalseHelper.TrueFalse(_tableId))
+                {
+                    renraroAddInControlConfig.selectForUpdate(_forupdate);
+                    renraroAddInControlConfig.Find(renraroAddInControlConfig.__tablehandle());
+                    renraroAddInControlConfig.FirstOnly();
+                    PF_RenraroAddInControlConfig whereBuffer = renraroAddInControlConfig;
+                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) whereBuffer, __k_ReferenceTableId_ID), (exprNode) new valueNode(_tableId), 18), (Common) renraroAddInControlConfig);
+                    renraroAddInControlConfig.EndFind();
+                }
+                retVal = renraroAddInControlConfig;
+                if (PF_RenraroAddInControlConfig.ao != null)
+                {
+                    xppArgs.setArg("_tableId", _tableId);
+                    xppArgs.setArg("_forupdate", _forupdate);
+                    xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppArgs.setReturnValue(retVal);
+                    PF_RenraroAddInControlConfig.ao(xppArgs);
+                    Common returnBuffer = CastHelper.ObjectToCommon(xppArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+                    if (returnBuffer != null && returnBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
+                    {
+                        retVal = (PF_RenraroAddInControlConfig) returnBuffer.GetMapTable();
+                    }
+                    else
+                    {
+                        retVal = new PF_RenraroAddInControlConfig();
+                        retVal.SetNullCursor();
+                    }
+                }
+            }
+            finally
+            {
+                XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::find", 37);
+                if (mtrcPublisherScopeActive)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"table:PF_RenraroAddInControlConfig.find", 116, @"Renraro");
+                }
+            }
+            return retVal;
+        }
+        public static XppPrePostDelegate aj;
+        public static XppPrePostDelegate ak;
+        public static XppPrePostDelegate al;
+        public static XppPrePostDelegate am;
+        public static XppPrePostDelegate an;
+        public static XppPrePostDelegate ao;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, System.Collections.Generic.Stack<int>> chainCallTrackingStacks;
+        
+        
+        public delegate string e( PF_RenraroAddInControlConfig p0,  bool p1,  string p2);
+        public delegate PF_RenraroAddInControlConfig f( int p0,  bool p1);
+        
+        public delegate string d(     PF_RenraroAddInControlConfig p0, bool p1, string p2);
+        
+        public class PF_RenraroAddInControlConfigDebuggerProxy
+        {
+            private PF_RenraroAddInControlConfig debuggedObject;
+            
+            public PF_RenraroAddInControlConfigDebuggerProxy(PF_RenraroAddInControlConfig debuggedObject)
+            {
+                this.debuggedObject = debuggedObject;
+            }
+            public System.Nullable<int> ReferenceTableId
+            {
+                get
+                {
+                    return (System.Nullable<int>)this.debuggedObject.GetDebuggerDisplay(@"ReferenceTableId");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"ReferenceTableId", value);
+                }
+            }
+            public System.Nullable<int> ReferenceFieldId
+            {
+                get
+                {
+                    return (System.Nullable<int>)this.debuggedObject.GetDebuggerDisplay(@"ReferenceFieldId");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"ReferenceFieldId", value);
+                }
+            }
+            public string BaseUrl
+            {
+                get
+                {
+                    return (string)this.debuggedObject.GetDebuggerDisplay(@"BaseUrl");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"BaseUrl", value);
+                }
+            }
+            public string FromFeature
+            {
+                get
+                {
+                    return (string)this.debuggedObject.GetDebuggerDisplay(@"FromFeature");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"FromFeature", value);
+                }
+            }
+            public string KeyFeature
+            {
+                get
+                {
+                    return (string)this.debuggedObject.GetDebuggerDisplay(@"KeyFeature");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"KeyFeature", value);
+                }
+            }
+            public System.Nullable<int> PaneWidth
+            {
+                get
+                {
+                    return (System.Nullable<int>)this.debuggedObject.GetDebuggerDisplay(@"PaneWidth");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"PaneWidth", value);
+                }
+            }
+            public System.Nullable<int> CustomHeight
+            {
+                get
+                {
+                    return (System.Nullable<int>)this.debuggedObject.GetDebuggerDisplay(@"CustomHeight");
+                }
+                set
+                {
+                    this.debuggedObject.SetNullableFieldValue(@"CustomHeight", value);
+                }
+            }
+            
+            public object Base_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableSystemFields baseFields = (new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(this.debuggedObject));
+                    return baseFields;
+                }
+            }
+
+            public object Extension_Fields
+            {
+                get
+                {
+                    Microsoft.Dynamics.Ax.Xpp.TableExtensionFields extensionFields = (new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(this.debuggedObject));
+                    return extensionFields;
+                }
+            }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(PF_RenraroAddInControlConfig), this);
+            }
+        }
+        #region CoC field stack property
+        
+        [SpecialName]
+        public static Stack<int> aw( )
+        {
+            return (Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1));
+        }
+        
+        [SpecialName]
+        public static void ax(Stack<int> value)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1), (object) value);
+        }
+        #endregion
+        #region CoC find delegate
+        #endregion
+        #region CoC delegate classes
+        #endregion
+    }
+}
