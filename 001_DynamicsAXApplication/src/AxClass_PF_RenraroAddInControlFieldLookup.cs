@@ -187,7 +187,6 @@ namespace Dynamics.AX.Application
 					}
 					if (!cachedTables.In(_tableId))
 					{
-						this.tmpSysQuery = new TmpSysQuery();
 						this.tmpSysQuery.SetNullCursor();
 						sysDictTable = (SysDictTable)new SysDictTable(_tableId).VerifyKernelClass();
 						for (i = 1; i <= sysDictTable.Fieldcnt(_tableScope); i++)

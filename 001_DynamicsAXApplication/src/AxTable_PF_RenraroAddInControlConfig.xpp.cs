@@ -386,7 +386,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override string tableName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        public string tableName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
         {
             if (_optional)
             {
@@ -480,7 +480,7 @@ namespace Dynamics.AX.Application
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
         [DebuggerHidden]
-        public override string fieldName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        public string fieldName(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
         {
             if (_optional)
             {

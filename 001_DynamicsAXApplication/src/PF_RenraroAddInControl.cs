@@ -58,9 +58,9 @@ namespace Dynamics.AX.Application
             record = _record;
 
             if (TrueFalseHelper.TrueFalse(config)) {
-                keyCon.TableId(_record.TableId);
+                keyCon.TableId(_record.TableId, false);
                 // The key value comes from the setup's reference field, converted to text.
-                keyCon.RecordValue(PredefinedFunctions.ObjectToString(_record.LoadField(config.ReferenceFieldId)));
+                keyCon.RecordValue(PredefinedFunctions.ObjectToString(_record.LoadField(config.ReferenceFieldId)), false);
                 this.Key(FormJsonSerializer.serializeClass(keyCon), false);
             }           
         }
@@ -77,13 +77,13 @@ namespace Dynamics.AX.Application
                  //need to resolve it before setting to the contract
                     PF_RenraroAddInControlUrlResolve.fromKeyContractJson(_key);
 
-            con.URL(url);
+            con.URL(url, false);
             
 
             // Size is looked up from the last record set, not from the key's table.
             PF_RenraroAddInControlConfig config = PF_RenraroAddInControlConfig.find(record.TableId);
-            con.CustomWidth(config.PaneWidth);
-            con.CustomHeight(config.CustomHeight);
+            con.CustomWidth(config.PaneWidth, false);
+            con.CustomHeight(config.CustomHeight, false);
                       
             return FormJsonSerializer.serializeClass(con);          
         }

@@ -5,12 +5,6 @@ namespace Dynamics.AX.Application
     using System;
     using System.Runtime.InteropServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.TableRecClasses;
-    using Microsoft.Dynamics.Ax.Xpp.Kernel;
-    using Microsoft.Dynamics.Ax.Xpp.Global;
-    using Microsoft.Dynamics.Ax.Xpp.QueryClasses;
-    using Microsoft.Dynamics.Ax.Xpp.ReflectClasses;
-    using Microsoft.Dynamics.Ax.Xpp.ReportRenderClasses;
 
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
@@ -394,7 +388,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.@TableId(value);
+                this.@TableId(value, false);
             }
         }
 
@@ -408,7 +402,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.@RecordValue(value);
+                this.@RecordValue(value, false);
             }
         }
     }

@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
         [
             DebuggerHidden
         ]
-        public override PF_RenraroAddInControlFieldLookup fieldLookup()
+        public PF_RenraroAddInControlFieldLookup fieldLookup()
         {
             if ((PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupList.Count <= 0))
             {
@@ -469,7 +469,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig+fieldName::lookup", 24U);
                     __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.lookup", 116, "Renraro");
-                    this.element.fieldLookup().lookupField(this, this.form.controlConfig.ReferenceTableId);
+                    this.element.fieldLookup().lookupField(this, this.form.controlConfig.ReferenceTableId, TableScope.IncludeBaseTables, false, true, true);
                     this.form.PF_RenraroAddInControlConfig_ds.refresh();
                 }
                 finally

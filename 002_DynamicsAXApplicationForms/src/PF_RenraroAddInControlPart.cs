@@ -16,6 +16,8 @@ namespace Dynamics.AX.Application.Forms
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private EcoResProduct _EcoResProduct;
 
+        public FormDataSource EcoResProduct_ds;
+
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Query _EcoResProduct_q;
 
@@ -620,7 +622,7 @@ namespace Dynamics.AX.Application.Forms
                 return __nc17c2e91d92137fa308bd418();
             }
 
-            public override int __nc17c2e91d92137fa308bd418()
+            public int __nc17c2e91d92137fa308bd418()
             {
                 bool inPublisherScope = false;
                 int retval;

@@ -1,0 +1,61 @@
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+using ConfigForm = Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig;
+
+namespace Tests
+{
+    public class SetupFormTests
+    {
+        public SetupFormTests()
+        {
+            XppStore.Clear();
+        }
+
+        private static void Add(ConfigForm _form, string _table, string _baseUrl, string _width)
+        {
+            Host.SetupDataSource(_form).create();
+            Host.Control(_form, "tableName").text(_table);
+            Host.Control(_form, "BaseUrl").text(_baseUrl);
+            Host.Control(_form, "FromFeature").text("products/");
+            Host.Control(_form, "KeyFeature").text("pictures");
+            Host.Control(_form, "PaneWidth").text(_width);
+            Host.Control(_form, "CustomHeight").text("300");
+            Host.SetupDataSource(_form).write();
+        }
+
+        [Fact]
+        public void Saves_a_setup_per_table_that_find_returns()
+        {
+            ConfigForm form = Host.OpenSetupForm();
+            Add(form, "EcoResProduct", "https://images.example.com/", "400");
+            Add(form, "EcoResDistinctProduct", "https://other.example.com/", "500");
+
+            PF_RenraroAddInControlConfig product = PF_RenraroAddInControlConfig.find(PredefinedFunctions.Tablename2id("EcoResProduct"));
+            Assert.Equal("https://images.example.com/", product.BaseUrl);
+            Assert.Equal("products/", product.FromFeature);
+            Assert.Equal("pictures", product.KeyFeature);
+            Assert.Equal(400, product.PaneWidth);
+            Assert.Equal(300, product.CustomHeight);
+            Assert.Equal("EcoResProduct", product.tableName(false, ""));
+            PF_RenraroAddInControlConfig distinct = PF_RenraroAddInControlConfig.find(PredefinedFunctions.Tablename2id("EcoResDistinctProduct"));
+            Assert.Equal("https://other.example.com/", distinct.BaseUrl);
+            Assert.Equal(500, distinct.PaneWidth);
+            Assert.Equal("EcoResDistinctProduct", Host.Control(form, "tableName").text());
+
+            ConfigForm reopened = Host.OpenSetupForm();
+            Assert.Equal("EcoResProduct", Host.Control(reopened, "tableName").text());
+            Assert.Equal("400", Host.Control(reopened, "PaneWidth").text());
+        }
+
+        [Fact]
+        public void A_name_that_names_no_table_keeps_no_table()
+        {
+            ConfigForm form = Host.OpenSetupForm();
+            Add(form, "NoSuchTable", "https://images.example.com/", "400");
+
+            Assert.Equal(0, ((PF_RenraroAddInControlConfig)Host.SetupDataSource(form).cursor()).ReferenceTableId);
+            Assert.Equal("", Host.Control(form, "tableName").text());
+        }
+    }
+}
