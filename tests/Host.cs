@@ -33,21 +33,22 @@ namespace Tests
             return ((FormStringControl)Control(_form, "fieldName")).openLookup();
         }
 
-        /// <summary>Adds a setup on the setup form: table name, the field picked from the lookup, the rest typed.</summary>
-        internal static ConfigForm AddSetup(string _table, string _field, string _baseUrl, string _width, string _height)
+        /// <summary>Adds a setup on the setup form: table name, the field (if any) picked from the lookup, the rest typed.</summary>
+        internal static void AddSetup(ConfigForm _form, string _table, string _field, string _baseUrl, string _width, string _height)
         {
-            ConfigForm form = OpenSetupForm();
-            SetupDataSource(form).create();
-            Control(form, "tableName").text(_table);
-            string[][] rows = OpenFieldLookup(form);
-            ((FormStringControl)Control(form, "fieldName")).selectLookupRow(Array.FindIndex(rows, r => r[0] == _field));
-            Control(form, "BaseUrl").text(_baseUrl);
-            Control(form, "FromFeature").text("products/");
-            Control(form, "KeyFeature").text("pictures");
-            Control(form, "PaneWidth").text(_width);
-            Control(form, "CustomHeight").text(_height);
-            SetupDataSource(form).write();
-            return form;
+            SetupDataSource(_form).create();
+            Control(_form, "tableName").text(_table);
+            if (_field != null)
+            {
+                string[][] rows = OpenFieldLookup(_form);
+                ((FormStringControl)Control(_form, "fieldName")).selectLookupRow(Array.FindIndex(rows, r => r[0] == _field));
+            }
+            Control(_form, "BaseUrl").text(_baseUrl);
+            Control(_form, "FromFeature").text("products/");
+            Control(_form, "KeyFeature").text("pictures");
+            Control(_form, "PaneWidth").text(_width);
+            Control(_form, "CustomHeight").text(_height);
+            SetupDataSource(_form).write();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Tests
         public PartTests()
         {
             XppStore.Clear();
-            Host.AddSetup("EcoResProduct", "DisplayProductNumber", "https://images.example.com/", "400", "300");
+            Host.AddSetup(Host.OpenSetupForm(), "EcoResProduct", "DisplayProductNumber", "https://images.example.com/", "400", "300");
         }
 
         private static T Insert<T>(string _number) where T : EcoResProduct, new()

@@ -12,24 +12,12 @@ namespace Tests
             XppStore.Clear();
         }
 
-        private static void Add(ConfigForm _form, string _table, string _baseUrl, string _width)
-        {
-            Host.SetupDataSource(_form).create();
-            Host.Control(_form, "tableName").text(_table);
-            Host.Control(_form, "BaseUrl").text(_baseUrl);
-            Host.Control(_form, "FromFeature").text("products/");
-            Host.Control(_form, "KeyFeature").text("pictures");
-            Host.Control(_form, "PaneWidth").text(_width);
-            Host.Control(_form, "CustomHeight").text("300");
-            Host.SetupDataSource(_form).write();
-        }
-
         [Fact]
         public void Saves_a_setup_per_table_that_find_returns()
         {
             ConfigForm form = Host.OpenSetupForm();
-            Add(form, "EcoResProduct", "https://images.example.com/", "400");
-            Add(form, "EcoResDistinctProduct", "https://other.example.com/", "500");
+            Host.AddSetup(form, "EcoResProduct", null, "https://images.example.com/", "400", "300");
+            Host.AddSetup(form, "EcoResDistinctProduct", null, "https://other.example.com/", "500", "300");
 
             PF_RenraroAddInControlConfig product = PF_RenraroAddInControlConfig.find(PredefinedFunctions.Tablename2id("EcoResProduct"));
             Assert.Equal("https://images.example.com/", product.BaseUrl);
@@ -52,7 +40,7 @@ namespace Tests
         public void A_name_that_names_no_table_keeps_no_table()
         {
             ConfigForm form = Host.OpenSetupForm();
-            Add(form, "NoSuchTable", "https://images.example.com/", "400");
+            Host.AddSetup(form, "NoSuchTable", null, "https://images.example.com/", "400", "300");
 
             Assert.Equal(0, ((PF_RenraroAddInControlConfig)Host.SetupDataSource(form).cursor()).ReferenceTableId);
             Assert.Equal("", Host.Control(form, "tableName").text());
