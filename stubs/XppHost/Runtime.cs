@@ -158,6 +158,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>A table is a Common subclass of that name; a name that names none gives null.</summary>
         internal static XppTable Table(string _name)
         {
+            lock (gate)
+            {
+                if (ids.TryGetValue("table:" + _name, out int id) && tables.TryGetValue(id, out XppTable known))
+                    return known;
+            }
             Type type = FindType(t => t.IsSubclassOf(typeof(Common)) && string.Equals(t.Name, _name, StringComparison.OrdinalIgnoreCase));
             return type == null ? null : TableOf(type);
         }
