@@ -196,7 +196,7 @@ namespace Dynamics.AX.Application
 							{
 								this.tmpSysQuery.Clear();
 								this.tmpSysQuery.Table_Id = _tableId;
-								this.tmpSysQuery.Field_Id = num;
+								this.tmpSysQuery.Field_Id = sysDictTable.Fieldcnt2id(i, _tableScope);
 								this.tmpSysQuery.Tablelabel = EdtHelper.GetEdtStringTruncated(sysDictField.name(), "RangeTableLabel");
 								this.tmpSysQuery.FieldLabel = EdtHelper.GetEdtStringTruncated(sysDictField.label(priority), "RangeFieldLabel");
 								this.tmpSysQuery.Insert();

@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
                 __quickFilterControl = ((QuickFilterControlBuild)(__formBuildControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true)));
                 ((FormBuildControl)(__quickFilterControl)).name("QuickFilterControl");
                 __quickFilterControl.targetControlName("Grid");
-                __quickFilterControl.defaultColumnName("Grid_CustGroup");
+                __quickFilterControl.defaultColumnName("tableName");
                 __result = __form;
             }
             finally
