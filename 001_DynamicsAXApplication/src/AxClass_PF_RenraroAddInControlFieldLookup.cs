@@ -191,12 +191,13 @@ namespace Dynamics.AX.Application
 						sysDictTable = (SysDictTable)new SysDictTable(_tableId).VerifyKernelClass();
 						for (i = 1; i <= sysDictTable.Fieldcnt(_tableScope); i++)
 						{
-							sysDictField = (SysDictField)sysDictTable.fieldObject(sysDictTable.Fieldcnt2id(i, _tableScope));
+							num = sysDictTable.Fieldcnt2id(i, _tableScope);
+							sysDictField = (SysDictField)sysDictTable.fieldObject(num);
 							if (_allowSystemFields || !sysDictField.isSystem())
 							{
 								this.tmpSysQuery.Clear();
 								this.tmpSysQuery.Table_Id = _tableId;
-								this.tmpSysQuery.Field_Id = sysDictTable.Fieldcnt2id(i, _tableScope);
+								this.tmpSysQuery.Field_Id = num;
 								this.tmpSysQuery.Tablelabel = EdtHelper.GetEdtStringTruncated(sysDictField.name(), "RangeTableLabel");
 								this.tmpSysQuery.FieldLabel = EdtHelper.GetEdtStringTruncated(sysDictField.label(priority), "RangeFieldLabel");
 								this.tmpSysQuery.Insert();
