@@ -45,22 +45,22 @@ namespace Dynamics.AX.Application
         public class PF_RenraroAddInControlConfigCoCHelper
         {
             #region CoC tableName list and types
-            public static List<PF_RenraroAddInControlConfig.d> tableNameList = new List<PF_RenraroAddInControlConfig.d>(4);
+            public static List<PF_RenraroAddInControlConfig.tableNameDelegate> tableNameList = new List<PF_RenraroAddInControlConfig.tableNameDelegate>(4);
             public static List<System.Type> tableNameTypeList = new List<System.Type>(4);
             #endregion
             
             #region CoC fieldName list and types
-            public static List<PF_RenraroAddInControlConfig.e> fieldNameList = new List<PF_RenraroAddInControlConfig.e>(4);
+            public static List<PF_RenraroAddInControlConfig.fieldNameDelegate> fieldNameList = new List<PF_RenraroAddInControlConfig.fieldNameDelegate>(4);
             public static List<System.Type> fieldNameTypeList = new List<System.Type>(4);
             #endregion
             
             #region CoC find list and types
-            public static List<PF_RenraroAddInControlConfig.f> findList = new List<PF_RenraroAddInControlConfig.f>(4);
+            public static List<PF_RenraroAddInControlConfig.findDelegate> findList = new List<PF_RenraroAddInControlConfig.findDelegate>(4);
             #endregion
 
             #region CoC Statement for tableName
             [System.Diagnostics.DebuggerHidden]
-            public static string cp(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
+            public static string tableNameCompleteHnd(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
             {
                 Stack<int> chainCallTrackingStack = instance.getChainStack(@"tableName");
                 Stack<int> callStack = chainCallTrackingStack;
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            PF_RenraroAddInControlConfig.d chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameList[chainIndex];
+                            PF_RenraroAddInControlConfig.tableNameDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameList[chainIndex];
                             PF_RenraroAddInControlConfig instanceArg0 = instance;
                             bool arg00 = arg0;
                             string arg01 = arg1;
@@ -99,13 +99,13 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.aq(arg0, arg1, _optional, _optionalFieldIsDefault);
+                return instance.tableNameComplete(arg0, arg1, _optional, _optionalFieldIsDefault);
             }
             #endregion
 
             #region CoC Statement for fieldName
             [System.Diagnostics.DebuggerHidden]
-            public static string cq(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
+            public static string fieldNameCompleteHnd(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
             {
                 Stack<int> chainCallTrackingStack = instance.getChainStack(@"fieldName");
                 Stack<int> callStack = chainCallTrackingStack;
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            PF_RenraroAddInControlConfig.e chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameList[chainIndex];
+                            PF_RenraroAddInControlConfig.fieldNameDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameList[chainIndex];
                             PF_RenraroAddInControlConfig instanceArg0 = instance;
                             bool arg00 = arg0;
                             string arg01 = arg1;
@@ -144,15 +144,15 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return instance.ar(arg0, arg1, _optional, _optionalFieldIsDefault);
+                return instance.fieldNameComplete(arg0, arg1, _optional, _optionalFieldIsDefault);
             }
             #endregion
 
             #region CoC Statement for find
             [System.Diagnostics.DebuggerHidden]
-            public static PF_RenraroAddInControlConfig cr(PF_RenraroAddInControlConfig instance, int arg0, bool arg1, bool _optional)
+            public static PF_RenraroAddInControlConfig findCompleteHnd(PF_RenraroAddInControlConfig instance, int arg0, bool arg1, bool _optional)
             {
-                Stack<int> chainCallTrackingStack = PF_RenraroAddInControlConfig.aw();
+                Stack<int> chainCallTrackingStack = PF_RenraroAddInControlConfig.getFindChainStack();
                 Stack<int> callStack = chainCallTrackingStack;
                 int chainIndex = 0;
                 if (chainCallTrackingStack != null && findList != null && callStack.Count != 0)
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                     chainIndex = callStack.Peek();
                     if (chainIndex < findList.Count)
                     {
-                        PF_RenraroAddInControlConfig.f chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findList[chainIndex];
+                        PF_RenraroAddInControlConfig.findDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findList[chainIndex];
                         int arg00 = arg0;
                         bool arg01 = arg1;
                         var chainStackToUse = callStack;
@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
                         return chainDelegateToCall(arg00, arg01);
                     }
                 }
-                return PF_RenraroAddInControlConfig.at(arg0, arg1, _optional);
+                return PF_RenraroAddInControlConfig.findComplete(arg0, arg1, _optional);
             }
             #endregion
         }
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
                     chainCallTrackingStack = this.getChainStack("tableName");
                     chainCallTrackingStack.Push(0);
                     
-                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cp(this, set, name, _optional, _optionalFieldIsDefault);
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameCompleteHnd(this, set, name, _optional, _optionalFieldIsDefault);
                     
                 }
                 finally
@@ -420,13 +420,13 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.aq(set, name, _optional, _optionalFieldIsDefault);
+                return this.tableNameComplete(set, name, _optional, _optionalFieldIsDefault);
             }
             #endregion
         }
         
         
-        public string aq(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        public string tableNameComplete(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
         {
             
             
@@ -438,14 +438,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::tableName", 12);
                 mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.tableName", 116, @"Renraro");
-                if (PF_RenraroAddInControlConfig.aj != null || PF_RenraroAddInControlConfig.ak != null)
+                if (PF_RenraroAddInControlConfig.tableNamePreHandler != null || PF_RenraroAddInControlConfig.tableNamePostHandler != null)
                 {
                     xppArgs = new XppPrePostArgs(this);
-                    if (PF_RenraroAddInControlConfig.aj != null)
+                    if (PF_RenraroAddInControlConfig.tableNamePreHandler != null)
                     {
                         xppArgs.addArg("set", set);
                         xppArgs.addArg("name", EdtHelper.GetEdtStringTruncated(name, @"TableName"));
-                        PF_RenraroAddInControlConfig.aj(xppArgs);
+                        PF_RenraroAddInControlConfig.tableNamePreHandler(xppArgs);
                         set = CastHelper.ToBoolean(xppArgs.getArg("set"));
                         name = CastHelper.ObjectToString(xppArgs.getArg("name"));
                     }
@@ -456,13 +456,13 @@ namespace Dynamics.AX.Application
                     this.ReferenceTableId = PredefinedFunctions.Tablename2id(name);
                 }
                 retVal = PredefinedFunctions.Tableid2name((int) this.ReferenceTableId);
-                if (PF_RenraroAddInControlConfig.ak != null)
+                if (PF_RenraroAddInControlConfig.tableNamePostHandler != null)
                 {
                     xppArgs.setArg("set", set);
                     xppArgs.setArg("name", name);
                     xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppArgs.setReturnValue(retVal);
-                    PF_RenraroAddInControlConfig.ak(xppArgs);
+                    PF_RenraroAddInControlConfig.tableNamePostHandler(xppArgs);
                     retVal = CastHelper.ObjectToString(xppArgs.getReturnValue());
                 }
             }
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
                     chainCallTrackingStack = this.getChainStack("fieldName");
                     chainCallTrackingStack.Push(0);
                     
-                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cq(this, set, name, _optional, _optionalFieldIsDefault);
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameCompleteHnd(this, set, name, _optional, _optionalFieldIsDefault);
                     
                 }
                 finally
@@ -514,13 +514,13 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return this.ar(set, name, _optional, _optionalFieldIsDefault);
+                return this.fieldNameComplete(set, name, _optional, _optionalFieldIsDefault);
             }
             #endregion
         }
         
         
-        public string ar(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
+        public string fieldNameComplete(bool set, string name, bool _optional = true, bool _optionalFieldIsDefault = true)
         {
             
             
@@ -532,14 +532,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::fieldName", 22);
                 mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.fieldName", 116, @"Renraro");
-                if (PF_RenraroAddInControlConfig.al != null || PF_RenraroAddInControlConfig.am != null)
+                if (PF_RenraroAddInControlConfig.fieldNamePreHandler != null || PF_RenraroAddInControlConfig.fieldNamePostHandler != null)
                 {
                     xppArgs = new XppPrePostArgs(this);
-                    if (PF_RenraroAddInControlConfig.al != null)
+                    if (PF_RenraroAddInControlConfig.fieldNamePreHandler != null)
                     {
                         xppArgs.addArg("set", set);
                         xppArgs.addArg("name", EdtHelper.GetEdtStringTruncated(name, @"FieldName"));
-                        PF_RenraroAddInControlConfig.al(xppArgs);
+                        PF_RenraroAddInControlConfig.fieldNamePreHandler(xppArgs);
                         set = CastHelper.ToBoolean(xppArgs.getArg("set"));
                         name = CastHelper.ObjectToString(xppArgs.getArg("name"));
                     }
@@ -550,13 +550,13 @@ namespace Dynamics.AX.Application
                     this.ReferenceFieldId = PredefinedFunctions.Fieldname2id((int) this.ReferenceTableId, name);
                 }
                 retVal = PredefinedFunctions.Fieldid2name((int) this.ReferenceTableId, (int) this.ReferenceFieldId, 0);
-                if (PF_RenraroAddInControlConfig.am != null)
+                if (PF_RenraroAddInControlConfig.fieldNamePostHandler != null)
                 {
                     xppArgs.setArg("set", set);
                     xppArgs.setArg("name", name);
                     xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppArgs.setReturnValue(retVal);
-                    PF_RenraroAddInControlConfig.am(xppArgs);
+                    PF_RenraroAddInControlConfig.fieldNamePostHandler(xppArgs);
                     retVal = CastHelper.ObjectToString(xppArgs.getReturnValue());
                 }
             }
@@ -586,27 +586,27 @@ namespace Dynamics.AX.Application
                 
                 try
                 {
-                    if (PF_RenraroAddInControlConfig.aw() == null)
+                    if (PF_RenraroAddInControlConfig.getFindChainStack() == null)
                     {
-                        PF_RenraroAddInControlConfig.ax(new System.Collections.Generic.Stack<int>());
+                        PF_RenraroAddInControlConfig.setFindChainStack(new System.Collections.Generic.Stack<int>());
                     }
-                    PF_RenraroAddInControlConfig.aw().Push(0);
+                    PF_RenraroAddInControlConfig.getFindChainStack().Push(0);
                     
-                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.cr(null, _tableId, _forupdate, _optional);
+                    return PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findCompleteHnd(null, _tableId, _forupdate, _optional);
                     
                 }
                 finally
                 {
-                    PF_RenraroAddInControlConfig.aw().Pop();
-                    if (PF_RenraroAddInControlConfig.aw().Count <= 0)
+                    PF_RenraroAddInControlConfig.getFindChainStack().Pop();
+                    if (PF_RenraroAddInControlConfig.getFindChainStack().Count <= 0)
                     {
-                        PF_RenraroAddInControlConfig.ax(null);
+                        PF_RenraroAddInControlConfig.setFindChainStack(null);
                     }
                 }
             }
             else
             {
-                return PF_RenraroAddInControlConfig.at(_tableId, _forupdate, _optional);
+                return PF_RenraroAddInControlConfig.findComplete(_tableId, _forupdate, _optional);
             }
             #endregion
         }
@@ -624,7 +624,7 @@ namespace Dynamics.AX.Application
         }
         
         
-        public static PF_RenraroAddInControlConfig at(int _tableId, bool _forupdate, bool _optional = true)
+        public static PF_RenraroAddInControlConfig findComplete(int _tableId, bool _forupdate, bool _optional = true)
         {
             
             XppPrePostArgs xppArgs = default(XppPrePostArgs);
@@ -635,14 +635,14 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/RenraroAddInD365FO\AxTable_PF_RenraroAddInControlConfig.xpp", @"Dynamics.AX.Application.PF_RenraroAddInControlConfig::find", 37);
                 mtrcPublisherScopeActive = ManagedSessionState.EnterPublisherScope(@"table:PF_RenraroAddInControlConfig.find", 116, @"Renraro");
-                if (PF_RenraroAddInControlConfig.an != null || PF_RenraroAddInControlConfig.ao != null)
+                if (PF_RenraroAddInControlConfig.findPreHandler != null || PF_RenraroAddInControlConfig.findPostHandler != null)
                 {
                     xppArgs = new XppPrePostArgs(null);
-                    if (PF_RenraroAddInControlConfig.an != null)
+                    if (PF_RenraroAddInControlConfig.findPreHandler != null)
                     {
                         xppArgs.addArg("_tableId", _tableId);
                         xppArgs.addArg("_forupdate", _forupdate);
-                        PF_RenraroAddInControlConfig.an(xppArgs);
+                        PF_RenraroAddInControlConfig.findPreHandler(xppArgs);
                         _tableId = CastHelper.ObjectToInt(xppArgs.getArg("_tableId"));
                         _forupdate = CastHelper.ToBoolean(xppArgs.getArg("_forupdate"));
                     }
@@ -658,13 +658,13 @@ namespace Dynamics.AX.Application
                     renraroAddInControlConfig.EndFind();
                 }
                 retVal = renraroAddInControlConfig;
-                if (PF_RenraroAddInControlConfig.ao != null)
+                if (PF_RenraroAddInControlConfig.findPostHandler != null)
                 {
                     xppArgs.setArg("_tableId", _tableId);
                     xppArgs.setArg("_forupdate", _forupdate);
                     xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppArgs.setReturnValue(retVal);
-                    PF_RenraroAddInControlConfig.ao(xppArgs);
+                    PF_RenraroAddInControlConfig.findPostHandler(xppArgs);
                     Common returnBuffer = CastHelper.ObjectToCommon(xppArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
                     if (returnBuffer != null && returnBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
@@ -687,21 +687,21 @@ namespace Dynamics.AX.Application
             }
             return retVal;
         }
-        public static XppPrePostDelegate aj;
-        public static XppPrePostDelegate ak;
-        public static XppPrePostDelegate al;
-        public static XppPrePostDelegate am;
-        public static XppPrePostDelegate an;
-        public static XppPrePostDelegate ao;
+        public static XppPrePostDelegate tableNamePreHandler;
+        public static XppPrePostDelegate tableNamePostHandler;
+        public static XppPrePostDelegate fieldNamePreHandler;
+        public static XppPrePostDelegate fieldNamePostHandler;
+        public static XppPrePostDelegate findPreHandler;
+        public static XppPrePostDelegate findPostHandler;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, System.Collections.Generic.Stack<int>> chainCallTrackingStacks;
         
         
-        public delegate string e( PF_RenraroAddInControlConfig p0,  bool p1,  string p2);
-        public delegate PF_RenraroAddInControlConfig f( int p0,  bool p1);
+        public delegate string fieldNameDelegate( PF_RenraroAddInControlConfig p0,  bool p1,  string p2);
+        public delegate PF_RenraroAddInControlConfig findDelegate( int p0,  bool p1);
         
-        public delegate string d(     PF_RenraroAddInControlConfig p0, bool p1, string p2);
+        public delegate string tableNameDelegate(     PF_RenraroAddInControlConfig p0, bool p1, string p2);
         
         public class PF_RenraroAddInControlConfigDebuggerProxy
         {
@@ -819,13 +819,13 @@ namespace Dynamics.AX.Application
         #region CoC field stack property
         
         [SpecialName]
-        public static Stack<int> aw( )
+        public static Stack<int> getFindChainStack( )
         {
             return (Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1));
         }
         
         [SpecialName]
-        public static void ax(Stack<int> value)
+        public static void setFindChainStack(Stack<int> value)
         {
             Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1), (object) value);
         }
