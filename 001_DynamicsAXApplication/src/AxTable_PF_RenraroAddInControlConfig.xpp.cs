@@ -63,11 +63,10 @@ namespace Dynamics.AX.Application
             public static string tableNameCompleteHnd(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
             {
                 Stack<int> chainCallTrackingStack = instance.getChainStack(@"tableName");
-                Stack<int> callStack = chainCallTrackingStack;
                 int chainIndex = 0;
-                if (chainCallTrackingStack != null && tableNameList != null && callStack.Count != 0)
+                if (chainCallTrackingStack != null && tableNameList != null && chainCallTrackingStack.Count != 0)
                 {
-                    chainIndex = callStack.Peek();
+                    chainIndex = chainCallTrackingStack.Peek();
                     if (chainIndex < tableNameList.Count)
                     {
                         // Look for the base class matching the current type in the list of hooked base classes
@@ -83,19 +82,15 @@ namespace Dynamics.AX.Application
                         if (chainIndex >= tableNameList.Count)
                         {
                             // We didn't find a hooked base class matching the current instance type, so we skip calling chain... and jump to the last delegate set (i.e. the original implementation)
-                            callStack.Pop();
-                            callStack.Push(chainIndex);
+                            chainCallTrackingStack.Pop();
+                            chainCallTrackingStack.Push(chainIndex);
                         }
                         else
                         {
                             PF_RenraroAddInControlConfig.tableNameDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.tableNameList[chainIndex];
-                            PF_RenraroAddInControlConfig instanceArg0 = instance;
-                            bool arg00 = arg0;
-                            string arg01 = arg1;
-                            var chainStackToUse = callStack;
-                            chainStackToUse.Pop();
-                            chainStackToUse.Push(chainIndex + 1);
-                            return chainDelegateToCall(instanceArg0, arg00, arg01);
+                            chainCallTrackingStack.Pop();
+                            chainCallTrackingStack.Push(chainIndex + 1);
+                            return chainDelegateToCall(instance, arg0, arg1);
                         }
                     }
                 }
@@ -108,11 +103,10 @@ namespace Dynamics.AX.Application
             public static string fieldNameCompleteHnd(PF_RenraroAddInControlConfig instance, bool arg0, string arg1, bool _optional, bool _optionalFieldIsDefault)
             {
                 Stack<int> chainCallTrackingStack = instance.getChainStack(@"fieldName");
-                Stack<int> callStack = chainCallTrackingStack;
                 int chainIndex = 0;
-                if (chainCallTrackingStack != null && fieldNameList != null && callStack.Count != 0)
+                if (chainCallTrackingStack != null && fieldNameList != null && chainCallTrackingStack.Count != 0)
                 {
-                    chainIndex = callStack.Peek();
+                    chainIndex = chainCallTrackingStack.Peek();
                     if (chainIndex < fieldNameList.Count)
                     {
                         // Look for the base class matching the current type in the list of hooked base classes
@@ -128,19 +122,15 @@ namespace Dynamics.AX.Application
                         if (chainIndex >= fieldNameList.Count)
                         {
                             // We didn't find a hooked base class matching the current instance type, so we skip calling chain... and jump to the last delegate set (i.e. the original implementation)
-                            callStack.Pop();
-                            callStack.Push(chainIndex);
+                            chainCallTrackingStack.Pop();
+                            chainCallTrackingStack.Push(chainIndex);
                         }
                         else
                         {
                             PF_RenraroAddInControlConfig.fieldNameDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldNameList[chainIndex];
-                            PF_RenraroAddInControlConfig instanceArg0 = instance;
-                            bool arg00 = arg0;
-                            string arg01 = arg1;
-                            var chainStackToUse = callStack;
-                            chainStackToUse.Pop();
-                            chainStackToUse.Push(chainIndex + 1);
-                            return chainDelegateToCall(instanceArg0, arg00, arg01);
+                            chainCallTrackingStack.Pop();
+                            chainCallTrackingStack.Push(chainIndex + 1);
+                            return chainDelegateToCall(instance, arg0, arg1);
                         }
                     }
                 }
@@ -153,20 +143,16 @@ namespace Dynamics.AX.Application
             public static PF_RenraroAddInControlConfig findCompleteHnd(PF_RenraroAddInControlConfig instance, int arg0, bool arg1, bool _optional)
             {
                 Stack<int> chainCallTrackingStack = PF_RenraroAddInControlConfig.getFindChainStack();
-                Stack<int> callStack = chainCallTrackingStack;
                 int chainIndex = 0;
-                if (chainCallTrackingStack != null && findList != null && callStack.Count != 0)
+                if (chainCallTrackingStack != null && findList != null && chainCallTrackingStack.Count != 0)
                 {
-                    chainIndex = callStack.Peek();
+                    chainIndex = chainCallTrackingStack.Peek();
                     if (chainIndex < findList.Count)
                     {
                         PF_RenraroAddInControlConfig.findDelegate chainDelegateToCall = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.findList[chainIndex];
-                        int arg00 = arg0;
-                        bool arg01 = arg1;
-                        var chainStackToUse = callStack;
-                        chainStackToUse.Pop();
-                        chainStackToUse.Push(chainIndex + 1);
-                        return chainDelegateToCall(arg00, arg01);
+                        chainCallTrackingStack.Pop();
+                        chainCallTrackingStack.Push(chainIndex + 1);
+                        return chainDelegateToCall(arg0, arg1);
                     }
                 }
                 return PF_RenraroAddInControlConfig.findComplete(arg0, arg1, _optional);
@@ -188,14 +174,14 @@ namespace Dynamics.AX.Application
             {
                 __k_PF_RenraroAddInControlConfigId = PredefinedFunctions.Tablename2id("PF_RenraroAddInControlConfig");
                 ReflectionCallHelper.InitializeXppType("PF_RenraroAddInControlConfig");
-                __k_ReferenceTableId_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceTableId");
-                __k_ReferenceFieldId_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceFieldId");
-                __k_BaseUrl_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"BaseUrl");
-                __k_FromFeature_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"FromFeature");
-                __k_KeyFeature_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"KeyFeature");
-                __k_PaneWidth_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"PaneWidth");
-                __k_CustomHeight_ID = PredefinedFunctions.Fieldname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"CustomHeight");
-                __k_RefTableIdx_Idx_ID = PredefinedFunctions.Indexname2id((int) PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"RefTableIdx");
+                __k_ReferenceTableId_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceTableId");
+                __k_ReferenceFieldId_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"ReferenceFieldId");
+                __k_BaseUrl_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"BaseUrl");
+                __k_FromFeature_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"FromFeature");
+                __k_KeyFeature_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"KeyFeature");
+                __k_PaneWidth_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"PaneWidth");
+                __k_CustomHeight_ID = PredefinedFunctions.Fieldname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"CustomHeight");
+                __k_RefTableIdx_Idx_ID = PredefinedFunctions.Indexname2id(PF_RenraroAddInControlConfig.__k_PF_RenraroAddInControlConfigId, @"RefTableIdx");
             }
             catch (System.Exception systemException)
             {
@@ -225,11 +211,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
+                return (int) this.Field(PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
             }
             set
             {
-                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_ReferenceTableId_ID);
             }
         }
 
@@ -237,11 +223,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
+                return (int) this.Field(PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
             }
             set
             {
-                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_ReferenceFieldId_ID);
             }
         }
 
@@ -249,11 +235,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
+                return (string) this.Field(PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
             }
             set
             {
-                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_BaseUrl_ID);
             }
         }
 
@@ -261,11 +247,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_FromFeature_ID);
+                return (string) this.Field(PF_RenraroAddInControlConfig.__k_FromFeature_ID);
             }
             set
             {
-                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_FromFeature_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_FromFeature_ID);
             }
         }
 
@@ -273,11 +259,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (string) this.Field((int) PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
+                return (string) this.Field(PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
             }
             set
             {
-                this.FieldSet((object) value, (int) PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_KeyFeature_ID);
             }
         }
 
@@ -285,11 +271,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
+                return (int) this.Field(PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
             }
             set
             {
-                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_PaneWidth_ID);
             }
         }
 
@@ -297,11 +283,11 @@ namespace Dynamics.AX.Application
         {
             get
             {
-                return (int) this.Field((int) PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
+                return (int) this.Field(PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
             }
             set
             {
-                this.FieldSet((int) value, (int) PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
+                this.FieldSet(value, PF_RenraroAddInControlConfig.__k_CustomHeight_ID);
             }
         }
         public override int __tablehandle()
@@ -455,7 +441,7 @@ namespace Dynamics.AX.Application
                 {
                     this.ReferenceTableId = PredefinedFunctions.Tablename2id(name);
                 }
-                retVal = PredefinedFunctions.Tableid2name((int) this.ReferenceTableId);
+                retVal = PredefinedFunctions.Tableid2name(this.ReferenceTableId);
                 if (PF_RenraroAddInControlConfig.tableNamePostHandler != null)
                 {
                     xppArgs.setArg("set", set);
@@ -547,9 +533,9 @@ namespace Dynamics.AX.Application
                 name = EdtHelper.GetEdtStringTruncated(name, @"FieldName");
                 if (set)
                 {
-                    this.ReferenceFieldId = PredefinedFunctions.Fieldname2id((int) this.ReferenceTableId, name);
+                    this.ReferenceFieldId = PredefinedFunctions.Fieldname2id(this.ReferenceTableId, name);
                 }
-                retVal = PredefinedFunctions.Fieldid2name((int) this.ReferenceTableId, (int) this.ReferenceFieldId, 0);
+                retVal = PredefinedFunctions.Fieldid2name(this.ReferenceTableId, this.ReferenceFieldId, 0);
                 if (PF_RenraroAddInControlConfig.fieldNamePostHandler != null)
                 {
                     xppArgs.setArg("set", set);
@@ -647,14 +633,13 @@ namespace Dynamics.AX.Application
                         _forupdate = CastHelper.ToBoolean(xppArgs.getArg("_forupdate"));
                     }
                 }
-                PF_RenraroAddInControlConfig renraroAddInControlConfig = (PF_RenraroAddInControlConfig) new PF_RenraroAddInControlConfig();
+                PF_RenraroAddInControlConfig renraroAddInControlConfig = new PF_RenraroAddInControlConfig();
                 if (TrueFalseHelper.TrueFalse(_tableId))
                 {
                     renraroAddInControlConfig.selectForUpdate(_forupdate);
                     renraroAddInControlConfig.Find(renraroAddInControlConfig.__tablehandle());
                     renraroAddInControlConfig.FirstOnly();
-                    PF_RenraroAddInControlConfig whereBuffer = renraroAddInControlConfig;
-                    PredefinedFunctions.Where((exprNode) PredefinedFunctions.newBinNode((exprNode) PredefinedFunctions.newFieldExpr((Common) whereBuffer, __k_ReferenceTableId_ID), (exprNode) new valueNode(_tableId), 18), (Common) renraroAddInControlConfig);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(renraroAddInControlConfig, __k_ReferenceTableId_ID), new valueNode(_tableId), 18), renraroAddInControlConfig);
                     renraroAddInControlConfig.EndFind();
                 }
                 retVal = renraroAddInControlConfig;
@@ -665,7 +650,7 @@ namespace Dynamics.AX.Application
                     xppArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppArgs.setReturnValue(retVal);
                     PF_RenraroAddInControlConfig.findPostHandler(xppArgs);
-                    Common returnBuffer = CastHelper.ObjectToCommon(xppArgs.getReturnValue()) as Microsoft.Dynamics.Ax.Xpp.Common;
+                    Common returnBuffer = CastHelper.ObjectToCommon(xppArgs.getReturnValue());
                     if (returnBuffer != null && returnBuffer.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                     {
                         retVal = (PF_RenraroAddInControlConfig) returnBuffer.GetMapTable();
@@ -821,13 +806,13 @@ namespace Dynamics.AX.Application
         [SpecialName]
         public static Stack<int> getFindChainStack( )
         {
-            return (Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1));
+            return (Stack<int>) Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, 1));
         }
         
         [SpecialName]
         public static void setFindChainStack(Stack<int> value)
         {
-            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, (int) 1), (object) value);
+            Microsoft.Dynamics.Ax.Xpp.XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(PF_RenraroAddInControlConfig).TypeHandle.Value, 1), value);
         }
         #endregion
         #region CoC find delegate
