@@ -65,9 +65,8 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static string URLInvoker(PF_RenraroAddInControlContract instance, string _value, bool useDefaultValue)
             {
-                Stack<int> callIndices = instance.callDepthStackByMethodName("URL");
-                Stack<int> listIndexStack = callIndices;
-                if (callIndices != null && URLList != null && listIndexStack.Count != 0)
+                Stack<int> listIndexStack = instance.callDepthStackByMethodName("URL");
+                if (listIndexStack != null && URLList != null && listIndexStack.Count != 0)
                 {
                     int listIndex = listIndexStack.Peek();
                     if (listIndex < URLList.Count)
@@ -84,11 +83,9 @@ namespace Dynamics.AX.Application
                         if (listIndex < URLList.Count)
                         {
                             URLDelegate instanceDelegate = URLList[listIndex];
-                            PF_RenraroAddInControlContract p0 = instance;
-                            string p1 = _value;
                             listIndexStack.Pop();
                             listIndexStack.Push(listIndex + 1);
-                            return instanceDelegate(p0, p1);
+                            return instanceDelegate(instance, _value);
                         }
 
                         listIndexStack.Pop();
@@ -104,9 +101,8 @@ namespace Dynamics.AX.Application
 
             public static int CustomWidthInvoker(PF_RenraroAddInControlContract instance, int _value, bool useDefaultValue)
             {
-                Stack<int> callIndices = instance.callDepthStackByMethodName("CustomWidth");
-                Stack<int> listIndexStack = callIndices;
-                if (callIndices != null && CustomWidthList != null && listIndexStack.Count != 0)
+                Stack<int> listIndexStack = instance.callDepthStackByMethodName("CustomWidth");
+                if (listIndexStack != null && CustomWidthList != null && listIndexStack.Count != 0)
                 {
                     int listIndex = listIndexStack.Peek();
                     if (listIndex < CustomWidthList.Count)
@@ -123,11 +119,9 @@ namespace Dynamics.AX.Application
                         if (listIndex < CustomWidthList.Count)
                         {
                             CustomWidthDelegate instanceDelegate = CustomWidthList[listIndex];
-                            PF_RenraroAddInControlContract p0 = instance;
-                            int p1 = _value;
                             listIndexStack.Pop();
                             listIndexStack.Push(listIndex + 1);
-                            return instanceDelegate(p0, p1);
+                            return instanceDelegate(instance, _value);
                         }
 
                         listIndexStack.Pop();
@@ -143,9 +137,8 @@ namespace Dynamics.AX.Application
 
             public static int CustomHeightInvoker(PF_RenraroAddInControlContract instance, int _value, bool useDefaultValue)
             {
-                Stack<int> callIndices = instance.callDepthStackByMethodName("CustomHeight");
-                Stack<int> listIndexStack = callIndices;
-                if (callIndices != null && CustomHeightList != null && listIndexStack.Count != 0)
+                Stack<int> listIndexStack = instance.callDepthStackByMethodName("CustomHeight");
+                if (listIndexStack != null && CustomHeightList != null && listIndexStack.Count != 0)
                 {
                     int listIndex = listIndexStack.Peek();
                     if (listIndex < CustomHeightList.Count)
@@ -162,11 +155,9 @@ namespace Dynamics.AX.Application
                         if (listIndex < CustomHeightList.Count)
                         {
                             CustomHeightDelegate instanceDelegate = CustomHeightList[listIndex];
-                            PF_RenraroAddInControlContract p0 = instance;
-                            int p1 = _value;
                             listIndexStack.Pop();
                             listIndexStack.Push(listIndex + 1);
-                            return instanceDelegate(p0, p1);
+                            return instanceDelegate(instance, _value);
                         }
 
                         listIndexStack.Pop();

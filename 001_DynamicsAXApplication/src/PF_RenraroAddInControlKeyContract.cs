@@ -72,14 +72,14 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __fieldCallState = null;
                 try
                 {
-                    __fieldCallState = this.@__getDecorationCallState("TableId");;
-                    __fieldCallState.Push(0);;
+                    __fieldCallState = this.@__getDecorationCallState("TableId");
+                    __fieldCallState.Push(0);
                     return PF_RenraroAddInControlKeyContractCoCHelper.TableId(this, _tableId, _tableId_isSet);
                 }
                 finally
                 {
-                    __fieldCallState.Pop();;
-                    if (__fieldCallState.Count <= 0)  this.@__removeDecorationCallState("TableId");;
+                    __fieldCallState.Pop();
+                    if (__fieldCallState.Count <= 0)  this.@__removeDecorationCallState("TableId");
                 }
             }
             else
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
 
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool __isHooksSessionScopeEntered = default(bool);;
+            bool __isHooksSessionScopeEntered = default(bool);
             System.Int32 __result__ = 0;
 
             try
@@ -160,14 +160,14 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> __fieldCallState = null;
                 try
                 {
-                    __fieldCallState = this.@__getDecorationCallState("RecordValue");;
-                    __fieldCallState.Push(0);;
+                    __fieldCallState = this.@__getDecorationCallState("RecordValue");
+                    __fieldCallState.Push(0);
                     return PF_RenraroAddInControlKeyContractCoCHelper.RecordValue(this, _recordValue, _recordValue_isSet);
                 }
                 finally
                 {
-                    __fieldCallState.Pop();;
-                    if (__fieldCallState.Count <= 0)  this.@__removeDecorationCallState("RecordValue");;
+                    __fieldCallState.Pop();
+                    if (__fieldCallState.Count <= 0)  this.@__removeDecorationCallState("RecordValue");
                 }
             }
             else
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
 
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool __isHooksSessionScopeEntered = default(bool);;
+            bool __isHooksSessionScopeEntered = default(bool);
             System.String __result__ = default(System.String);
 
             try
@@ -252,13 +252,12 @@ namespace Dynamics.AX.Application
             public static System.Int32 TableId(PF_RenraroAddInControlKeyContract instance, int arg0/* _tableId*/, bool arg1/* _tableId_isSet*/)
             {
                 System.Collections.Generic.Stack<int> __fieldCallState = instance.@__getDecorationCallState("TableId");
-                System.Collections.Generic.Stack<int> __k_fieldCallDepth = __fieldCallState;
 
-                if (__fieldCallState != null && TableIdList != null && __k_fieldCallDepth.Count > 0)
+                if (__fieldCallState != null && TableIdList != null && __fieldCallState.Count > 0)
                 {
                     int __callDepth;
 
-                    __callDepth = __k_fieldCallDepth.Peek();
+                    __callDepth = __fieldCallState.Peek();
 
                     if (__callDepth < TableIdList.Count)
                     {
@@ -272,18 +271,16 @@ namespace Dynamics.AX.Application
 
                         if (__callDepth >= TableIdList.Count)
                         {
-                            __k_fieldCallDepth.Pop();;
-                            __k_fieldCallDepth.Push(__callDepth);
+                            __fieldCallState.Pop();
+                            __fieldCallState.Push(__callDepth);
                         }
                         else
                         {
                             var __t = TableIdList[__callDepth];
-                            var __c = instance;
-                            var __a0 = arg0;
 
-                            __k_fieldCallDepth.Pop();
-                            __k_fieldCallDepth.Push(__callDepth + 1);
-                            return __t.Invoke(__c, __a0);
+                            __fieldCallState.Pop();
+                            __fieldCallState.Push(__callDepth + 1);
+                            return __t.Invoke(instance, arg0);
                         }
                     }
                 }
@@ -296,13 +293,12 @@ namespace Dynamics.AX.Application
             public static System.String RecordValue(PF_RenraroAddInControlKeyContract instance, string arg0/* _recordValue*/, bool arg1/* _recordValue_isSet*/)
             {
                 System.Collections.Generic.Stack<int> __fieldCallState = instance.@__getDecorationCallState("RecordValue");
-                System.Collections.Generic.Stack<int> __k_fieldCallDepth = __fieldCallState;
 
-                if (__fieldCallState != null && RecordValueList != null && __k_fieldCallDepth.Count > 0)
+                if (__fieldCallState != null && RecordValueList != null && __fieldCallState.Count > 0)
                 {
                     int __callDepth;
 
-                    __callDepth = __k_fieldCallDepth.Peek();
+                    __callDepth = __fieldCallState.Peek();
 
                     if (__callDepth < RecordValueList.Count)
                     {
@@ -316,18 +312,16 @@ namespace Dynamics.AX.Application
 
                         if (__callDepth >= RecordValueList.Count)
                         {
-                            __k_fieldCallDepth.Pop();;
-                            __k_fieldCallDepth.Push(__callDepth);
+                            __fieldCallState.Pop();
+                            __fieldCallState.Push(__callDepth);
                         }
                         else
                         {
                             var __t = RecordValueList[__callDepth];
-                            var __c = instance;
-                            var __a0 = arg0;
 
-                            __k_fieldCallDepth.Pop();
-                            __k_fieldCallDepth.Push(__callDepth + 1);
-                            return __t.Invoke(__c, __a0);
+                            __fieldCallState.Pop();
+                            __fieldCallState.Push(__callDepth + 1);
+                            return __t.Invoke(instance, arg0);
                         }
                     }
                 }
