@@ -22,10 +22,10 @@ namespace Dynamics.AX.Application
 		public static readonly int __k_PF_RenraroAddInControlFieldLookupId;
 		public TmpSysQuery tmpSysQuery;
 		public Set cachedTables;
-		public static XppPrePostDelegate lookupFieldPrePostHandler;
-		public static XppPrePostDelegate lookupFieldCallOriginalHandler;
-		public static XppPrePostDelegate constructPrePostHandler;
-		public static XppPrePostDelegate constructCallOriginalHandler;
+		public static XppPrePostDelegate lookupFieldPreHandler;
+		public static XppPrePostDelegate lookupFieldPostHandler;
+		public static XppPrePostDelegate constructPreHandler;
+		public static XppPrePostDelegate constructPostHandler;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> depthStacks;
 
@@ -78,16 +78,16 @@ namespace Dynamics.AX.Application
 		[GeneratedCodeAttribute("xppc", "7.0.0.0")]
 		protected void @new()
 		{
-			bool flag = false;
+			bool inPublisherScope = false;
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::new", 11);
-				flag = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.new", 116, "Renraro");
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.new", 116, "Renraro");
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::new", 11);
-				if (flag)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:PF_RenraroAddInControlFieldLookup.new", 116, "Renraro");
 				}
@@ -148,22 +148,22 @@ namespace Dynamics.AX.Application
 )
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			bool flag = false;
+			bool inPublisherScope = false;
 
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::lookupField", 77);
-				flag = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.lookupField", 116, "Renraro");
-				if ((lookupFieldPrePostHandler != null) || (lookupFieldCallOriginalHandler != null))
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.lookupField", 116, "Renraro");
+				if ((lookupFieldPreHandler != null) || (lookupFieldPostHandler != null))
 				{
 					xppPrePostArgs = new XppPrePostArgs(this);
-					if (lookupFieldPrePostHandler != null)
+					if (lookupFieldPreHandler != null)
 					{
 						xppPrePostArgs.addArg("_control", _control);
 						xppPrePostArgs.addArg("_tableId", _tableId);
 						xppPrePostArgs.addArg("_tableScope", _tableScope);
 						xppPrePostArgs.addArg("_allowSystemFields", _allowSystemFields);
-						lookupFieldPrePostHandler(xppPrePostArgs);
+						lookupFieldPreHandler(xppPrePostArgs);
 						_control = (FormStringControl)xppPrePostArgs.getArg("_control");
 						_tableId = CastHelper.ObjectToInt(xppPrePostArgs.getArg("_tableId"));
 						_tableScope = (TableScope)CastHelper.ObjectToInt(xppPrePostArgs.getArg("_tableScope"));
@@ -216,20 +216,20 @@ namespace Dynamics.AX.Application
 					sysTableLookup.parmQuery(query);
 					sysTableLookup.performFormLookup();
 				}
-				if (lookupFieldCallOriginalHandler != null)
+				if (lookupFieldPostHandler != null)
 				{
 					xppPrePostArgs.setArg("_control", _control);
 					xppPrePostArgs.setArg("_tableId", _tableId);
 					xppPrePostArgs.setArg("_tableScope", _tableScope);
 					xppPrePostArgs.setArg("_allowSystemFields", _allowSystemFields);
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					lookupFieldCallOriginalHandler(xppPrePostArgs);
+					lookupFieldPostHandler(xppPrePostArgs);
 				}
 			}
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::lookupField", 77);
-				if (flag)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:PF_RenraroAddInControlFieldLookup.lookupField", 116, "Renraro");
 				}
@@ -271,27 +271,27 @@ namespace Dynamics.AX.Application
 		public static PF_RenraroAddInControlFieldLookup constructComplete()
 		{
 			XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-			bool flag = false;
+			bool inPublisherScope = false;
 			PF_RenraroAddInControlFieldLookup result;
 
 			try
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::construct", 82);
-				flag = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.construct", 116, "Renraro");
-				if ((constructPrePostHandler != null) || (constructCallOriginalHandler != null))
+				inPublisherScope = ManagedSessionState.EnterPublisherScope("class:PF_RenraroAddInControlFieldLookup.construct", 116, "Renraro");
+				if ((constructPreHandler != null) || (constructPostHandler != null))
 				{
 					xppPrePostArgs = new XppPrePostArgs(null);
-					if (constructPrePostHandler != null)
+					if (constructPreHandler != null)
 					{
-						constructPrePostHandler(xppPrePostArgs);
+						constructPreHandler(xppPrePostArgs);
 					}
 				}
 				PF_RenraroAddInControlFieldLookup pF_RenraroAddInControlFieldLookup = new PF_RenraroAddInControlFieldLookup();
-				if (constructCallOriginalHandler != null)
+				if (constructPostHandler != null)
 				{
 					xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					xppPrePostArgs.setReturnValue(pF_RenraroAddInControlFieldLookup);
-					constructCallOriginalHandler(xppPrePostArgs);
+					constructPostHandler(xppPrePostArgs);
 					pF_RenraroAddInControlFieldLookup = (PF_RenraroAddInControlFieldLookup)xppPrePostArgs.getReturnValue();
 				}
 				result = pF_RenraroAddInControlFieldLookup;
@@ -299,7 +299,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxClass_PF_RenraroAddInControlFieldLookup.xpp", "Dynamics.AX.Application.PF_RenraroAddInControlFieldLookup::construct", 82);
-				if (flag)
+				if (inPublisherScope)
 				{
 					ManagedSessionState.LeavePublisherScope("class:PF_RenraroAddInControlFieldLookup.construct", 116, "Renraro");
 				}
