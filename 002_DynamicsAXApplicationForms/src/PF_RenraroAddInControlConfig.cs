@@ -114,13 +114,13 @@ namespace Dynamics.AX.Application.Forms
         public PF_RenraroAddInControlFieldLookup _fieldLookup()
         {
             XppPrePostArgs __preHandlerArgs = default;
-            bool __secInited = false;
+            bool inPublisherScope = false;
             PF_RenraroAddInControlFieldLookup __result;
 
             try 
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::fieldLookup", 14U);
-                __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.fieldLookup", 116, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.fieldLookup", 116, "Renraro");
 
                 if (((PF_RenraroAddInControlConfig.PreHandler != null) || (PF_RenraroAddInControlConfig.PostHandler != null)))
                 {
@@ -149,7 +149,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::fieldLookup", 14U);
-                if (__secInited)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.fieldLookup", 116, "Renraro");
                 }
@@ -161,20 +161,18 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitMember()
         {
-            bool __secInited = false;
+            bool inPublisherScope = false;
 
             try 
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitMember", 0U);
-                __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitMember", 116, "Renraro");
-                FormDataSource __PF_RenraroAddInControlConfig_ds_1 = ((FormDataSource)(this.dataSource("PF_RenraroAddInControlConfig")));
-
-                this.PF_RenraroAddInControlConfig_ds = __PF_RenraroAddInControlConfig_ds_1;
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitMember", 116, "Renraro");
+                this.PF_RenraroAddInControlConfig_ds = ((FormDataSource)(this.dataSource("PF_RenraroAddInControlConfig")));
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitMember", 0U);
-                if (__secInited)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.__InitMember", 116, "Renraro");
                 }
@@ -185,12 +183,12 @@ namespace Dynamics.AX.Application.Forms
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public override void __InitDataMethods()
         {
-            bool __secInited = false;
+            bool inPublisherScope = false;
 
             try 
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitDataMethods", 0U);
-                __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitDataMethods", 116, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitDataMethods", 116, "Renraro");
                 this.addDisplayMethod("tableName", 2, 16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("PF_RenraroAddInControlTableName"), 0, "PF_RenraroAddInControlConfig", true);
                 this.addDisplayMethod("fieldName", 2, 16, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Typename2id("PF_RenraroAddInControlFieldName"), 0, "PF_RenraroAddInControlConfig", true);
 
@@ -204,7 +202,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitDataMethods", 0U);
-                if (__secInited)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.__InitDataMethods", 116, "Renraro");
                 }
@@ -217,12 +215,12 @@ namespace Dynamics.AX.Application.Forms
         /// </summary>
         public override void init()
         {
-            bool __secInited = false;
+            bool inPublisherScope = false;
 
             try 
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::init", 0U);
-                __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.init", 116, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.init", 116, "Renraro");
                 ReflectionCallHelper.TrackFormInitializationMethodStarted("init", this);
 
                 try 
@@ -242,7 +240,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::init", 0U);
-                if (__secInited)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.init", 116, "Renraro");
                 }
@@ -259,7 +257,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__PrePostReentrancyTracker = new Dictionary<string, Stack<int>>();
             }
 
-            if ((true && this.__PrePostReentrancyTracker.TryGetValue(method, out methodReentrancyTracker)))
+            if ((this.__PrePostReentrancyTracker.TryGetValue(method, out methodReentrancyTracker)))
             {
                 return methodReentrancyTracker;
             }
@@ -291,7 +289,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._PF_RenraroAddInControlConfig == null)
                 {
-                    FormObjectSet data = ((FormObjectSet)(this.dataSource("PF_RenraroAddInControlConfig")));
+                    FormObjectSet data = this.dataSource("PF_RenraroAddInControlConfig");
 
                     if ((data == null))
                     {
@@ -315,8 +313,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._PF_RenraroAddInControlConfig_q == null)
                 {
-                    FormObjectSet data = ((FormObjectSet)(this.dataSource("PF_RenraroAddInControlConfig")));
-                    this._PF_RenraroAddInControlConfig_q = ((FormDataSource)(data)).query() as Query;
+                    FormObjectSet data = this.dataSource("PF_RenraroAddInControlConfig");
+                    this._PF_RenraroAddInControlConfig_q = ((FormDataSource)(data)).query();
                 }
 
                 return this._PF_RenraroAddInControlConfig_q;
@@ -333,8 +331,8 @@ namespace Dynamics.AX.Application.Forms
             {
                 if (this._PF_RenraroAddInControlConfig_qr == null)
                 {
-                    FormObjectSet data = ((FormObjectSet)(this.dataSource("PF_RenraroAddInControlConfig")));
-                    this._PF_RenraroAddInControlConfig_qr = ((FormDataSource)(data)).queryRun() as QueryRun;
+                    FormObjectSet data = this.dataSource("PF_RenraroAddInControlConfig");
+                    this._PF_RenraroAddInControlConfig_qr = ((FormDataSource)(data)).queryRun();
                 }
 
                 return this._PF_RenraroAddInControlConfig_qr;
@@ -369,34 +367,21 @@ namespace Dynamics.AX.Application.Forms
 
         internal static Form __InitializeExtDesign([In] FormRun formRun)
         {
-            bool __secInited = false;
+            bool inPublisherScope = false;
             Form __result;
 
             try 
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitializeExtDesign", 49U);
-                __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitializeExtDesign", 116, "Renraro");
+                inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.__InitializeExtDesign", 116, "Renraro");
                 Form __form = formRun.form();
                 FormBuildDesign __design = null;
                 FormBuildControl __formBuildControl = null;
-                FormBuildDataSource __formBuildDataSource = null;
-                FormBuildActionPaneControl __formBuildActionPaneControl = null;
-                FormBuildButtonGroupControl __formBuildButtonGroupControl = null;
-                FormBuildGroupControl __filterGroup = null;
                 QuickFilterControlBuild __quickFilterControl = null;
-                FormBuildGridControl __Grid = null;
-                FormBuildStringControl ___tableName = null;
-                FormBuildStringControl ___fieldName = null;
-                FormBuildStringControl ___fieldDescription = null;
-                FormBuildStringControl ___fieldDescriptionNoTranslation = null;
-                FormBuildStringControl ___mappedToCategory = null;
-                FormBuildIntControl ___recId = null;
-                FormBuildIntControl ___recVersion = null;
                 __design = __form.design();
-                __formBuildDataSource = __form.dataSource("PF_RenraroAddInControlConfig");
-                __formBuildControl = __design.control("CustomFilterGroup") as FormBuildControl;
+                __formBuildControl = __design.control("CustomFilterGroup");
                 __quickFilterControl = ((QuickFilterControlBuild)(__formBuildControl.addControlEx("QuickFilterControl", "QuickFilterControl", null, true)));
-                ((FormBuildControl)(__quickFilterControl)).name("QuickFilterControl");
+                __quickFilterControl.name("QuickFilterControl");
                 __quickFilterControl.targetControlName("Grid");
                 __quickFilterControl.defaultColumnName("tableName");
                 __result = __form;
@@ -404,7 +389,7 @@ namespace Dynamics.AX.Application.Forms
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig::__InitializeExtDesign", 49U);
-                if (__secInited)
+                if (inPublisherScope)
                 {
                     ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.__InitializeExtDesign", 116, "Renraro");
                 }
@@ -453,7 +438,7 @@ namespace Dynamics.AX.Application.Forms
                     base(_wrapped)
             {
                 this.form = (PF_RenraroAddInControlConfig)_FormRun;
-                this.element = (this).form;
+                this.element = this.form;
             }
 
             public fieldName(System.IntPtr _wrapped) : 
@@ -463,19 +448,19 @@ namespace Dynamics.AX.Application.Forms
 
             public override void lookup()
             {
-                bool __secInited = false;
+                bool inPublisherScope = false;
 
                 try 
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig+fieldName::lookup", 24U);
-                    __secInited = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.lookup", 116, "Renraro");
+                    inPublisherScope = ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlConfig.lookup", 116, "Renraro");
                     this.element.fieldLookup().lookupField(this, this.form.controlConfig.ReferenceTableId, TableScope.IncludeBaseTables, false, true, true);
                     this.form.PF_RenraroAddInControlConfig_ds.refresh();
                 }
                 finally
                 {
                     Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlConfig.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlConfig+fieldName::lookup", 24U);
-                    if (__secInited)
+                    if (inPublisherScope)
                     {
                         ManagedSessionState.LeavePublisherScope("form:PF_RenraroAddInControlConfig.lookup", 116, "Renraro");
                     }
@@ -496,20 +481,17 @@ namespace Dynamics.AX.Application.Forms
             {
                 Stack<int> tracker = instance.__GetPrePostTracker("fieldLookup");
 
-                Stack<int> v0Tracker = tracker;
-
                 if (((tracker != null) && (PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupList != null)))
                 {
-                    if ((v0Tracker.Count > 0))
+                    if ((tracker.Count > 0))
                     {
-                        int topOfStack = v0Tracker.Peek();
+                        int topOfStack = tracker.Peek();
                         if ((topOfStack < PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupList.Count))
                         {
                             while ((topOfStack < PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupTypeList.Count))
                             {
-                                bool v1 = ((object)instance).GetType().Equals(PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupTypeList[topOfStack])
-                                             || ((object)instance).GetType().IsSubclassOf(PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupTypeList[topOfStack]);
-                                if (v1)
+                                if (instance.GetType().Equals(PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupTypeList[topOfStack])
+                                    || instance.GetType().IsSubclassOf(PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupTypeList[topOfStack]))
                                 {
                                     break;
                                 }
@@ -520,18 +502,15 @@ namespace Dynamics.AX.Application.Forms
                             if ((topOfStack < PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupList.Count))
                             {
                                 PF_RenraroAddInControlConfig.fieldLookupChainDelegate extensionMethodInChain = PF_RenraroAddInControlConfig.PF_RenraroAddInControlConfigCoCHelper.fieldLookupList[topOfStack];
-                                PF_RenraroAddInControlConfig __formRun = instance;
-                                Stack<int> tracker_1 = v0Tracker;
+                                tracker.Pop();
+                                tracker.Push((topOfStack + 1));
 
-                                tracker_1.Pop();
-                                tracker_1.Push((topOfStack + 1));
-
-                                return extensionMethodInChain(__formRun);
+                                return extensionMethodInChain(instance);
                             }
                             else
                             {
-                                v0Tracker.Pop();
-                                v0Tracker.Push(topOfStack);
+                                tracker.Pop();
+                                tracker.Push(topOfStack);
                             }
                         }
                     }

@@ -296,10 +296,6 @@ namespace Dynamics.AX.Application
 
     public class FormBuildGridControl : FormBuildContainerControl { }
 
-    public class FormBuildActionPaneControl : FormBuildContainerControl { }
-
-    public class FormBuildButtonGroupControl : FormBuildContainerControl { }
-
     public class FormBuildStringControl : FormBuildControl { }
 
     public class FormBuildIntControl : FormBuildControl { }
