@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
         : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int c;
+        public static readonly int CLASSSTR_CLASSID;
 
         #region DataSources
 
@@ -110,12 +110,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return PF_RenraroAddInControlPart.c;
+            return PF_RenraroAddInControlPart.CLASSSTR_CLASSID;
         }
 
         public override int kernelhandle()
         {
-            return PF_RenraroAddInControlPart.c;
+            return PF_RenraroAddInControlPart.CLASSSTR_CLASSID;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                c = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                CLASSSTR_CLASSID = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.PF_RenraroAddInControlPart");
             }
             catch (Exception e)
@@ -550,24 +550,11 @@ namespace Dynamics.AX.Application.Forms
                 Form buildForm = formRun.form();
 
                 FormBuildDesign design = null;
-                FormBuildDataSource productDataSource = null, productMasterDataSource = null, distinctProductDataSource = null, productVariantDataSource = null;
                 PF_RenraroAddInControlBuild addInControl = null;
 
                 design = buildForm.design();
 
-                productDataSource = buildForm.dataSource("EcoResProduct");
-
-                productMasterDataSource = buildForm.dataSource("EcoResProduct_EcoResProductMaster");
-
-                distinctProductDataSource = buildForm.dataSource("EcoResProduct_EcoResDistinctProduct");
-
-                productVariantDataSource = buildForm.dataSource("EcoResProduct_EcoResDistinctProductVariant");
-
                 addInControl = (PF_RenraroAddInControlBuild)design.addControlEx("PF_RenraroAddInControl", "PF_RenraroAddInControl", null, true);
-
-                addInControl.autoDeclaration(true);
-
-                addInControl.name("PF_RenraroAddInControl");
 
                 addInControl.autoDeclaration(true);
 
@@ -619,10 +606,10 @@ namespace Dynamics.AX.Application.Forms
                     return Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", new object[] { this }));
                 }
 
-                return __nc17c2e91d92137fa308bd418();
+                return _active();
             }
 
-            public int __nc17c2e91d92137fa308bd418()
+            public int _active()
             {
                 bool inPublisherScope = false;
                 int retval;
@@ -631,8 +618,6 @@ namespace Dynamics.AX.Application.Forms
                 {
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/RenraroAddInD365FO\\AxForm_PF_RenraroAddInControlPart.xpp", "Dynamics.AX.Application.Forms.PF_RenraroAddInControlPart+EcoResProduct::active", 22u);
                     inPublisherScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:PF_RenraroAddInControlPart.active", 116, "Renraro");
-
-                    Microsoft.Dynamics.Ax.Xpp.Common rec = new Microsoft.Dynamics.Ax.Xpp.Common();
 
                     retval = base.active();
 
@@ -644,10 +629,7 @@ namespace Dynamics.AX.Application.Forms
                         callerRecord.SetNullCursor();
                     }
 
-                    rec = callerRecord;
-
-                    PF_RenraroAddInControl addInControl = form.PF_RenraroAddInControl;
-                    addInControl.setCurrentRecord(rec);
+                    form.PF_RenraroAddInControl.setCurrentRecord(callerRecord);
                 }
                 finally
                 {

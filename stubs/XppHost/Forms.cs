@@ -157,11 +157,6 @@ namespace Dynamics.AX.Application
             return formDesign;
         }
 
-        public FormBuildDataSource dataSource(string _name)
-        {
-            return dataSources.Find(d => d.name() == _name);
-        }
-
         internal static Form load(Assembly _assembly, string _formName)
         {
             using (Stream stream = _assembly.GetManifestResourceStream("designs/" + _formName + ".xml"))
